@@ -13,10 +13,8 @@ namespace MODOEUPDTSLSRET
         }
         public object AddMyValues(double Value1, double Value2)
         {
-            double functionReturnValue = 0;
             // Adds in double and returns it boxed as object.
-            functionReturnValue = Value1 + Value2;
-            return functionReturnValue;
+            return Value1 + Value2;
         }
         /// <summary>
         /// These settings are static, so every MAINCLASS instance and every opened form shares one
