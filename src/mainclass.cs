@@ -78,7 +78,6 @@ namespace MODOEUPDTSLSRET
 
         public object CallObject(object s_objtag)
         {
-            var Obj = "";
             Form FRM;
 
             // Cleared on every call so a message from an earlier call is not returned again.
@@ -96,14 +95,11 @@ namespace MODOEUPDTSLSRET
 
             // Read only after Show returns; errors raised later while the modeless form is open
             // are not reported here.
-            Obj = DLLModule.sErrMsg;
-
-            return Obj;
+            return DLLModule.sErrMsg;
         }
 
         public Form CallForm(object s_objtag)
         {
-            string Obj = "";
             Form FRM;
 
             DLLModule.sErrMsg = "";
@@ -112,8 +108,7 @@ namespace MODOEUPDTSLSRET
             DLLModule.Para2Var(s_objtag);
             DLLModule.InitSetup();
 
-            // The form is returned without being shown, so the host decides how to display it; Obj
-            // is never used.
+            // The form is returned without being shown, so the host decides how to display it.
             FRM = new OEUpdtSLSRET();
 
             return FRM;
